@@ -1,0 +1,3 @@
+public class BasePage : System.Web.UI.Page
+{
+}
