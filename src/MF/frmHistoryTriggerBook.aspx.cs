@@ -46,7 +46,7 @@ public partial class MF_frmHistoryTriggerBook : BasePage, IRequiresSessionState
                 lblPurchaseAmt.Text = "0.00";
             }
 
-            if (dt.Rows[0]["nRedeemUnits"].ToString() == "" || Convert.ToInt32(dt.Rows[0]["nRedeemUnits"]) == 0)
+            if (dt.Rows[0]["nRedeemUnits"].ToString() == "" || Convert.ToDecimal(dt.Rows[0]["nRedeemUnits"]) == 0)
             {
                 if (dt.Rows[0]["sTransactionType"].ToString() == "R")
                 {
